@@ -1,0 +1,23 @@
+using System;
+
+namespace osszead
+{
+    /// <summary>
+    /// Sums colon-separated integers; "1:2:3" gives 6.
+    /// </summary>
+    public class ColonSumCalculator
+    {
+        public static int osszead(string bemenet)
+        {
+            int osszeg = 0;
+            string[] tömb2 = bemenet.Split(':');
+            for (int i = 0; i < tömb2.Length; i++)
+            {
+                // Any empty or non-numeric piece throws; the total can overflow.
+                osszeg += int.Parse(tömb2[i]);
+            }
+
+            return osszeg;
+        }
+    }
+}
