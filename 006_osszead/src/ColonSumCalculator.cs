@@ -10,11 +10,11 @@ namespace osszead
         public static int osszead(string bemenet)
         {
             int osszeg = 0;
-            string[] tömb2 = bemenet.Split(':');
-            for (int i = 0; i < tömb2.Length; i++)
+            string[] szamok = bemenet.Split(':');
+            for (int i = 0; i < szamok.Length; i++)
             {
                 // Any empty or non-numeric piece throws; the total can overflow.
-                osszeg += int.Parse(tömb2[i]);
+                osszeg += int.Parse(szamok[i]);
             }
 
             return osszeg;
