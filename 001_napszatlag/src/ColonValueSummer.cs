@@ -7,11 +7,10 @@ namespace napsz_atlag
         [DllExport]
         public static Int32 napsz_atlag(String bemenet)
         {
-            String heti = bemenet;
             String[] napok;
             Int32 ossz = 0;
             // For example, "1:2:3" sums to 6.
-            napok = heti.Split(':');
+            napok = bemenet.Split(':');
             ossz = 0;
             foreach (String nap in napok)
             {
